@@ -8,7 +8,7 @@ namespace Tests
         [InlineData("shutdown", "WMI stand-in: Shutdown asked of Win32_OperatingSystem.Name='", "ReturnValue 0")]
         [InlineData("restart", "WMI stand-in: Reboot asked of Win32_OperatingSystem.Name='", "ReturnValue 0")]
         [InlineData("SCREENSAVER", "user32 stand-in: SendMessage hWnd=0x10010 msg=0x112 wParam=0xF140 lParam=0x0")]
-        [InlineData("turnoffmonitor", "notepad stand-in: started", "msg=0x112 wParam=0xF170 lParam=0x2")]
+        [InlineData("turnoffmonitor", "user32 stand-in: SendMessage hWnd=0x10010 msg=0x112 wParam=0xF170 lParam=0x2")]
         [InlineData("lockcomputer", "user32 stand-in: LockWorkStation")]
         public void EachWordAsksItsStandIn(string word, params string[] lines)
         {

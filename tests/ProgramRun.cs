@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 
 namespace Tests
 {
@@ -35,9 +36,16 @@ namespace Tests
             using (Process process = Process.Start(start))
             {
                 ProgramRun run = new ProgramRun();
-                run.Errors = process.StandardError.ReadToEnd();
-                run.Output = process.StandardOutput.ReadToEnd();
+                Task<string> errors = process.StandardError.ReadToEndAsync();
+                Task<string> output = process.StandardOutput.ReadToEndAsync();
                 process.WaitForExit();
+                // The output closes only when every process that the program started has ended too.
+                if (!Task.WaitAll(new Task[] { errors, output }, 10000))
+                {
+                    throw new TimeoutException(program + " left a process that it started running.");
+                }
+                run.Errors = errors.Result;
+                run.Output = output.Result;
                 run.ExitCode = process.ExitCode;
                 return run;
             }

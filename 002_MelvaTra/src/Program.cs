@@ -103,7 +103,8 @@ namespace MelvaTra
                     testProcess.StartInfo.FileName = "notepad.exe";
                     testProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     testProcess.Start();
-                    SendMessage(testProcess.Handle.ToInt32(), WM_SYSCOMMAND, SC_MONITORPOWER, SC_MONITORPOWER_OFF);
+                    SendMessage(GetDesktopWindow(), WM_SYSCOMMAND, SC_MONITORPOWER, SC_MONITORPOWER_OFF);
+                    testProcess.Kill();
                     testProcess.Close();
                 }
 
