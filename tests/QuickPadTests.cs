@@ -69,12 +69,12 @@ namespace Tests
 
         static CheckBox Startup(Options options)
         {
-            return (CheckBox)options.Controls.Find("optionCheckBox1", true)[0];
+            return (CheckBox)options.Controls.Find("startupCheckBox", true)[0];
         }
 
         static CheckBox HateDonation(Options options)
         {
-            return (CheckBox)options.Controls.Find("OptionCheckBox2", true)[0];
+            return (CheckBox)options.Controls.Find("hateDonationCheckBox", true)[0];
         }
 
         static void Press(Options options, string button)
@@ -90,7 +90,7 @@ namespace Tests
             Assert.False(HateDonation(options).Checked);
             Startup(options).Checked = false;
             HateDonation(options).Checked = true;
-            Press(options, "button1");
+            Press(options, "okButton");
 
             Options next = Open();
             Assert.False(Startup(next).Checked);
@@ -102,12 +102,12 @@ namespace Tests
         public void OkPutsTheShortcutInPlaceAndLeavesAnExistingOneAlone()
         {
             Options options = Open();
-            Press(options, "button1");
+            Press(options, "okButton");
             Assert.False(options.Visible);
             Assert.Equal(File.ReadAllText(Path.Combine("utils", "ShortcutQP")), File.ReadAllText(QuickPadState.Shortcut));
 
             File.WriteAllText(QuickPadState.Shortcut, "in place before");
-            Press(Open(), "button1");
+            Press(Open(), "okButton");
             Assert.Equal("in place before", File.ReadAllText(QuickPadState.Shortcut));
         }
 
@@ -117,7 +117,7 @@ namespace Tests
             File.WriteAllText(QuickPadState.Shortcut, "");
             Options options = Open();
             Startup(options).Checked = false;
-            Press(options, "button1");
+            Press(options, "okButton");
             Assert.False(File.Exists(QuickPadState.Shortcut));
         }
 
@@ -127,7 +127,7 @@ namespace Tests
             Options options = Open();
             Startup(options).Checked = false;
             HateDonation(options).Checked = true;
-            Press(options, "button2");
+            Press(options, "cancelButton");
             Assert.False(options.Visible);
             Assert.False(File.Exists(QuickPadState.Shortcut));
 

@@ -7,10 +7,10 @@ namespace QuickPad
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.CheckBox optionCheckBox1;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.CheckBox OptionCheckBox2;
+        private System.Windows.Forms.CheckBox startupCheckBox;
+        private System.Windows.Forms.Button okButton;
+        private System.Windows.Forms.Button cancelButton;
+        private System.Windows.Forms.CheckBox hateDonationCheckBox;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -35,72 +35,72 @@ namespace QuickPad
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Options));
             this.panel1 = new System.Windows.Forms.Panel();
-            this.OptionCheckBox2 = new System.Windows.Forms.CheckBox();
-            this.optionCheckBox1 = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.hateDonationCheckBox = new System.Windows.Forms.CheckBox();
+            this.startupCheckBox = new System.Windows.Forms.CheckBox();
+            this.okButton = new System.Windows.Forms.Button();
+            this.cancelButton = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
             // panel1
             // 
-            this.panel1.Controls.Add(this.OptionCheckBox2);
-            this.panel1.Controls.Add(this.optionCheckBox1);
+            this.panel1.Controls.Add(this.hateDonationCheckBox);
+            this.panel1.Controls.Add(this.startupCheckBox);
             this.panel1.Location = new System.Drawing.Point(1, 1);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(290, 109);
             this.panel1.TabIndex = 0;
             // 
-            // OptionCheckBox2
+            // hateDonationCheckBox
             // 
-            this.OptionCheckBox2.AutoSize = true;
-            this.OptionCheckBox2.Location = new System.Drawing.Point(12, 58);
-            this.OptionCheckBox2.Name = "OptionCheckBox2";
-            this.OptionCheckBox2.Size = new System.Drawing.Size(176, 17);
-            this.OptionCheckBox2.TabIndex = 1;
-            this.OptionCheckBox2.Text = "I hate donation for free software";
-            this.OptionCheckBox2.UseVisualStyleBackColor = true;
+            this.hateDonationCheckBox.AutoSize = true;
+            this.hateDonationCheckBox.Location = new System.Drawing.Point(12, 58);
+            this.hateDonationCheckBox.Name = "hateDonationCheckBox";
+            this.hateDonationCheckBox.Size = new System.Drawing.Size(176, 17);
+            this.hateDonationCheckBox.TabIndex = 1;
+            this.hateDonationCheckBox.Text = "I hate donation for free software";
+            this.hateDonationCheckBox.UseVisualStyleBackColor = true;
             // 
-            // optionCheckBox1
+            // startupCheckBox
             // 
-            this.optionCheckBox1.AutoSize = true;
-            this.optionCheckBox1.Checked = true;
-            this.optionCheckBox1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.optionCheckBox1.Enabled = false;
-            this.optionCheckBox1.Location = new System.Drawing.Point(12, 22);
-            this.optionCheckBox1.Name = "optionCheckBox1";
-            this.optionCheckBox1.Size = new System.Drawing.Size(254, 17);
-            this.optionCheckBox1.TabIndex = 0;
-            this.optionCheckBox1.Text = "Start LorbeVan QuickPad when Windows starts up";
-            this.optionCheckBox1.UseVisualStyleBackColor = true;
+            this.startupCheckBox.AutoSize = true;
+            this.startupCheckBox.Checked = true;
+            this.startupCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.startupCheckBox.Enabled = false;
+            this.startupCheckBox.Location = new System.Drawing.Point(12, 22);
+            this.startupCheckBox.Name = "startupCheckBox";
+            this.startupCheckBox.Size = new System.Drawing.Size(254, 17);
+            this.startupCheckBox.TabIndex = 0;
+            this.startupCheckBox.Text = "Start LorbeVan QuickPad when Windows starts up";
+            this.startupCheckBox.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // okButton
             // 
-            this.button1.Location = new System.Drawing.Point(205, 116);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(61, 21);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "&OK";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.okButton.Location = new System.Drawing.Point(205, 116);
+            this.okButton.Name = "okButton";
+            this.okButton.Size = new System.Drawing.Size(61, 21);
+            this.okButton.TabIndex = 3;
+            this.okButton.Text = "&OK";
+            this.okButton.UseVisualStyleBackColor = true;
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 
-            // button2
+            // cancelButton
             // 
-            this.button2.Location = new System.Drawing.Point(134, 116);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(61, 21);
-            this.button2.TabIndex = 2;
-            this.button2.Text = "&Cancel";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.cancelButton.Location = new System.Drawing.Point(134, 116);
+            this.cancelButton.Name = "cancelButton";
+            this.cancelButton.Size = new System.Drawing.Size(61, 21);
+            this.cancelButton.TabIndex = 2;
+            this.cancelButton.Text = "&Cancel";
+            this.cancelButton.UseVisualStyleBackColor = true;
+            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
             // 
             // Options
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(292, 140);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.cancelButton);
+            this.Controls.Add(this.okButton);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -18,10 +18,10 @@ namespace QuickPad
         /// Settings are saved before the shortcut is touched, so a failed copy or delete still
         /// leaves the new choice stored.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void okButton_Click(object sender, EventArgs e)
         {
-            QuickPad.Properties.Settings.Default.startupwithos = optionCheckBox1.Checked;
-            QuickPad.Properties.Settings.Default.hatedonation = OptionCheckBox2.Checked;
+            QuickPad.Properties.Settings.Default.startupwithos = startupCheckBox.Checked;
+            QuickPad.Properties.Settings.Default.hatedonation = hateDonationCheckBox.Checked;
             QuickPad.Properties.Settings.Default.Save();
 
             if (QuickPad.Properties.Settings.Default.startupwithos == true)
@@ -69,7 +69,7 @@ namespace QuickPad
         /// <summary>
         /// Cancel closes without saving; the next Load rereads stored settings.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void cancelButton_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -81,8 +81,8 @@ namespace QuickPad
         private void Options_Load(object sender, EventArgs e)
         {
             QuickPad.Properties.Settings.Default.Reload();
-            optionCheckBox1.Checked = QuickPad.Properties.Settings.Default.startupwithos;
-            OptionCheckBox2.Checked = QuickPad.Properties.Settings.Default.hatedonation;
+            startupCheckBox.Checked = QuickPad.Properties.Settings.Default.startupwithos;
+            hateDonationCheckBox.Checked = QuickPad.Properties.Settings.Default.hatedonation;
         }
     }
 }
