@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-using QuickPad;
 using System.IO;
 
 namespace QuickPad
@@ -26,8 +25,7 @@ namespace QuickPad
 
             if (QuickPad.Properties.Settings.Default.startupwithos == true)
             {
-                string destFileName = "\\ShortcutQP";
-                destFileName = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + destFileName;
+                string destFileName = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\ShortcutQP";
                 Trace.WriteLine(destFileName);
                 // An existing shortcut is left as is, so enabling twice never overwrites it.
                 if (File.Exists(destFileName))
@@ -49,8 +47,7 @@ namespace QuickPad
             else
             {
                 Trace.WriteLine(Environment.GetFolderPath(Environment.SpecialFolder.Startup));
-                string destFileName = "\\ShortcutQP";
-                destFileName = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + destFileName;
+                string destFileName = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\ShortcutQP";
                 Trace.WriteLine(destFileName);
                 if (File.Exists(destFileName))
                 {
