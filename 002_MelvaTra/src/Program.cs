@@ -46,13 +46,13 @@ namespace MelvaTra
                     ManagementObject objManagementObject = new ManagementObject("Win32_OperatingSystem.Name='" + PCName + "'");
                     try
                     {
-                        ManagementBaseObject inPar = null, outPar = null;
+                        ManagementBaseObject outPar = null;
                         // Shutdown and Reboot need the shutdown privilege enabled on the WMI
                         // connection. Without it, the method reports an access-denied return code
                         // and the machine stays up.
                         objManagementObject.Scope.Options.EnablePrivileges = true;
                         // Shutdown takes no input parameters, so null is passed for them.
-                        outPar = objManagementObject.InvokeMethod("Shutdown", inPar, null);
+                        outPar = objManagementObject.InvokeMethod("Shutdown", null, null);
                         uint retVal = (uint)(outPar.Properties["ReturnValue"].Value);
                     }
                     finally
@@ -60,7 +60,7 @@ namespace MelvaTra
                         // Disposing in finally releases the WMI object even when InvokeMethod or
                         // the ReturnValue cast throws.
                         if (objManagementObject != null)
-                        { ((IDisposable)objManagementObject).Dispose(); }
+                        { objManagementObject.Dispose(); }
                     }
                 }
                 /*******************Restart Computer******************/   
@@ -76,17 +76,17 @@ namespace MelvaTra
                     ManagementObject objManagementObject = new ManagementObject("Win32_OperatingSystem.Name='" + PCName + "'");
                     try
                     {
-                        ManagementBaseObject inPar = null, outPar = null;
+                        ManagementBaseObject outPar = null;
                         // This uses the same privilege rule as shutdown; Reboot is refused without
                         // it.
                         objManagementObject.Scope.Options.EnablePrivileges = true;  
-                        outPar = objManagementObject.InvokeMethod("Reboot", inPar, null);
+                        outPar = objManagementObject.InvokeMethod("Reboot", null, null);
                         uint retVal = (uint)(outPar.Properties["ReturnValue"].Value);
                     }
                     finally
                     { 
                         if (objManagementObject != null)
-                        { ((IDisposable)objManagementObject).Dispose(); }
+                        { objManagementObject.Dispose(); }
                     }
                 }      
                 
