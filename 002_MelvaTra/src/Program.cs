@@ -99,13 +99,13 @@ namespace MelvaTra
 
                 else if (args[0].ToLower() == "turnoffmonitor")
                 {
-                    Process testProcess = new Process();
-                    testProcess.StartInfo.FileName = "notepad.exe";
-                    testProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                    testProcess.Start();
+                    Process notepadProcess = new Process();
+                    notepadProcess.StartInfo.FileName = "notepad.exe";
+                    notepadProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                    notepadProcess.Start();
                     SendMessage(GetDesktopWindow(), WM_SYSCOMMAND, SC_MONITORPOWER, SC_MONITORPOWER_OFF);
-                    testProcess.Kill();
-                    testProcess.Close();
+                    notepadProcess.Kill();
+                    notepadProcess.Close();
                 }
 
                 else if (args[0].ToLower() == "lockcomputer")
